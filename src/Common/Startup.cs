@@ -1,4 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
+using System.Net;
 
 namespace Common
 {
@@ -13,6 +14,7 @@ namespace Common
 
 		static Startup()
 		{
+			ServicePointManager.SecurityProtocol |= SecurityProtocolTypeExtensions.Tls12 | SecurityProtocolTypeExtensions.Tls11;
 		}
 	}
 }
