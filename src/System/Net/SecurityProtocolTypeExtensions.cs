@@ -1,5 +1,3 @@
-using System.Security.Authentication;
-
 namespace System.Net
 {
     public static class SecurityProtocolTypeExtensions
